@@ -79,6 +79,14 @@ namespace lorroVio
                 // The handler is attached only once a device has been found, and closeSerialPort
                 // removes it again.
                 classComPort.sp.DataReceived += new SerialDataReceivedEventHandler(sp_DataReceived);
+                // Mono's SerialPort never raises DataReceived, so there a thread of its own hands
+                // the incoming data to the same handler instead.
+                if (Type.GetType("Mono.Runtime") != null)
+                {
+                    Thread receiver = new Thread(watchSerialPort);
+                    receiver.IsBackground = true;
+                    receiver.Start(classComPort.sp);
+                }
 
                 timer_updateGUI.Enabled = true;
                 timer_ping.Enabled = true;
@@ -137,8 +145,10 @@ namespace lorroVio
                     {
                         // ReadLine blocks until a full line or the port's read timeout. Empty
                         // lines are dropped. A timeout or a port closed mid-read is swallowed, and
-                        // the lines already queued are still decoded.
-                        string buff = classComPort.sp.ReadLine();
+                        // the lines already queued are still decoded. The device ends its lines
+                        // in CR LF, so the "\r" that ReadLine leaves is stripped, as in
+                        // searchDevice.
+                        string buff = classComPort.sp.ReadLine().Replace("\r", "");
                         if (buff != "")
                         {
                             commands.Add(buff);
@@ -149,6 +159,29 @@ namespace lorroVio
             catch { }
 
             decodeSerialPortData();
+        }
+
+        /// <summary>
+        /// Stands in for DataReceived where the runtime is Mono: it polls the port it is given and
+        /// ends once that port has been closed.
+        /// </summary>
+        private void watchSerialPort(object _serialPort)
+        {
+            SerialPort port = (SerialPort)_serialPort;
+            try
+            {
+                while (port.IsOpen)
+                {
+                    if (port.BytesToRead > 0)
+                    {
+                        sp_DataReceived(port, null);
+                    }
+                    Thread.Sleep(10);
+                }
+            }
+            catch (Exception)
+            {
+            }
         }
 
         private void decodeSerialPortData()
