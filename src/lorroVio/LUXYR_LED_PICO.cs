@@ -425,12 +425,14 @@ namespace lorroVio
                         // that is being closed.
                         classComPort.sp.DataReceived -= new SerialDataReceivedEventHandler(sp_DataReceived);
 
-                        // The light is switched off before the port closes, so disconnecting,
-                        // losing the connection or closing the form all leave the LED off.
-                        writeToSerial("SET GARLALIX LED OFF");
-
                         classComPort.sp.DiscardOutBuffer();
                         classComPort.sp.DiscardInBuffer();
+
+                        // The light is switched off before the port closes, so disconnecting,
+                        // losing the connection or closing the form all leave the LED off. It is
+                        // written after the discards, which would drop it where the write returns
+                        // before the bytes have left, as on Mono.
+                        writeToSerial("SET GARLALIX LED OFF");
 
                         classComPort.sp.Close();
                         classComPort.sp.Dispose();
