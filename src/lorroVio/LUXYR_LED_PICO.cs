@@ -1006,8 +1006,16 @@ namespace lorroVio
 
         private void label7_Click(object sender, EventArgs e)
         {
-            // Opens whatever text the label shows through the shell.
-            Process.Start(label7.Text);
+            // Opens whatever text the label shows through the shell. Mono's shell execute never
+            // starts the desktop's opener, so there xdg-open is handed the text itself.
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                Process.Start("xdg-open", label7.Text);
+            }
+            else
+            {
+                Process.Start(label7.Text);
+            }
         }
 
         private void trackBar_brightness_MouseCaptureChanged(object sender, EventArgs e)
