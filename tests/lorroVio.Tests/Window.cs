@@ -3,8 +3,9 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using Xunit;
 
-[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace lorroVio.Tests
 {
@@ -56,13 +57,45 @@ namespace lorroVio.Tests
         }
 
         /// <summary>
-        /// Raises the control's Click as a mouse click would, on the window's thread.
+        /// Raises a protected event method of the control, such as OnScroll, on the window's thread;
+        /// with wait false it returns at once, as a handler that shows a message box needs.
         /// </summary>
-        public void Click(string name)
+        public void Raise(string name, string method, EventArgs e, bool wait = true)
         {
             Control control = Get<Control>(name);
-            MethodInfo onClick = typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
-            Form.Invoke(new MethodInvoker(() => onClick.Invoke(control, new object[] { EventArgs.Empty })));
+            MethodInfo raise = control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic);
+            MethodInvoker call = () => raise.Invoke(control, new object[] { e });
+            if (wait)
+            {
+                Form.Invoke(call);
+            }
+            else
+            {
+                Form.BeginInvoke(call);
+            }
+        }
+
+        public void Click(string name)
+        {
+            Raise(name, "OnClick", EventArgs.Empty);
+        }
+
+        public string ClickForMessage(string name)
+        {
+            Raise(name, "OnClick", EventArgs.Empty, false);
+            return CloseMessage();
+        }
+
+        /// <summary>
+        /// Waits for the message box the window shows, closes it and returns its text.
+        /// </summary>
+        public string CloseMessage()
+        {
+            Form box = null;
+            Assert.True(Until(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm")) != null, 8000), "no message box");
+            string text = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+            box.Invoke(new MethodInvoker(box.Close));
+            return text;
         }
 
         public static bool Until(Func<bool> condition, int milliseconds)
