@@ -10,7 +10,7 @@ namespace lorroVio.Tests
     {
         private static void AssertReset(Window window)
         {
-            Assert.True(Window.Until(() => window.Text("button_connect_disconnect") == "CONNECT", 3000));
+            Assert.True(window.Shows("button_connect_disconnect", "CONNECT"));
             Assert.Equal(Color.Red, window.Read(() => window.Get<Panel>("panel_connection").BackColor));
             Assert.False(window.Read(() => window.Get<GroupBox>("groupBox_control").Enabled));
             Assert.False(window.Read(() => window.Get<GroupBox>("groupBox_monitor").Enabled));

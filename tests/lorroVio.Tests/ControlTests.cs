@@ -38,13 +38,13 @@ namespace lorroVio.Tests
             using (StandIn device = StandIn.Device())
             using (Window window = StandIn.Connect(device))
             {
-                Assert.True(Window.Until(() => window.Text("label_light_output_state") == "OFF", 3000));
+                Assert.True(window.Shows("label_light_output_state", "OFF"));
                 window.Click("button_switch");
                 Assert.True(device.WaitFor("SET GARLALIX LED ON"));
-                Assert.True(Window.Until(() => window.Text("label_light_output_state") == "ON", 3000));
+                Assert.True(window.Shows("label_light_output_state", "ON"));
                 window.Click("button_switch");
                 Assert.True(device.WaitFor("SET GARLALIX LED OFF"));
-                Assert.True(Window.Until(() => window.Text("label_light_output_state") == "OFF", 3000));
+                Assert.True(window.Shows("label_light_output_state", "OFF"));
             }
         }
 
@@ -64,7 +64,7 @@ namespace lorroVio.Tests
                 window.Read(() => window.Get<NumericUpDown>("numericUpDown_brightness").Value = 73);
                 window.Click("button_set_brightness");
                 Assert.True(device.WaitFor("SET CHINT 0 730"));
-                Assert.True(Window.Until(() => window.Text("label_value_brightness") == "73", 3000));
+                Assert.True(window.Shows("label_value_brightness", "73"));
 
                 window.Read(() => window.Get<NumericUpDown>("numericUpDown_brightness").Value = 12);
                 window.Raise("numericUpDown_brightness", "OnKeyDown", new KeyEventArgs(Keys.Return));
@@ -88,7 +88,7 @@ namespace lorroVio.Tests
                 });
                 Assert.True(device.WaitFor("SET CHINT 0 455"));
                 Assert.Equal(45m, window.Read(() => window.Get<NumericUpDown>("numericUpDown_brightness").Value));
-                Assert.True(Window.Until(() => window.Text("label_value_brightness") == "45", 3000));
+                Assert.True(window.Shows("label_value_brightness", "45"));
                 Assert.Equal(455, window.Read(() => slider.Value));
 
                 window.Raise("trackBar_brightness", "OnMouseCaptureChanged", EventArgs.Empty);
@@ -104,7 +104,7 @@ namespace lorroVio.Tests
             {
                 window.Click("label_PULSE");
                 Assert.True(device.WaitFor("SET GARLALIX MODE PULSE"));
-                Assert.True(Window.Until(() => window.Text("label_wert_mode") == "PULSE", 3000));
+                Assert.True(window.Shows("label_wert_mode", "PULSE"));
                 window.Click("label_FOLLOW");
                 Assert.True(device.WaitFor("SET GARLALIX MODE FOLLOW"));
                 window.Click("label_CW");
@@ -137,7 +137,7 @@ namespace lorroVio.Tests
                 Assert.Equal(5m, window.Read(() => box.Minimum));
                 window.Click("button_setpulselength");
                 Assert.True(device.WaitFor("SET GARLALIX PULSE LENGTH 5 US"));
-                Assert.True(Window.Until(() => window.Text("label_value_pulse_unit") == "µs", 3000));
+                Assert.True(window.Shows("label_value_pulse_unit", "µs"));
                 Assert.Equal("5", window.Text("label_value_pulse"));
 
                 window.Click("label_s_pulse_length");
@@ -145,7 +145,7 @@ namespace lorroVio.Tests
                 window.Read(() => box.Value = 2);
                 window.Click("button_setpulselength");
                 Assert.True(device.WaitFor("SET GARLALIX PULSE LENGTH 2 S"));
-                Assert.True(Window.Until(() => window.Text("label_value_pulse_unit") == "s", 3000));
+                Assert.True(window.Shows("label_value_pulse_unit", "s"));
             }
         }
 
@@ -162,7 +162,7 @@ namespace lorroVio.Tests
                 window.Read(() => box.Value = 20);
                 window.Click("button_setdelaylength");
                 Assert.True(device.WaitFor("SET GARLALIX DELAY LENGTH 20 S"));
-                Assert.True(Window.Until(() => window.Text("label_value_delay") == "20", 3000));
+                Assert.True(window.Shows("label_value_delay", "20"));
                 Assert.Equal("s", window.Text("label_value_delay_unit"));
 
                 window.Click("label_µs_delay_length");

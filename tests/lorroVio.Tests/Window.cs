@@ -39,6 +39,9 @@ namespace lorroVio.Tests
                 throw failure;
             }
             Form = Application.OpenForms.OfType<LUXYR_LED_PICO>().First();
+            // The form is listed before its handle is made; until then Mono's Invoke runs the call
+            // on the caller's thread, and the timers it starts never tick.
+            Until(() => Form.InvokeRequired, 10000);
         }
 
         public T Get<T>(string name) where T : Control
@@ -96,6 +99,14 @@ namespace lorroVio.Tests
             string text = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
             box.Invoke(new MethodInvoker(box.Close));
             return text;
+        }
+
+        /// <summary>
+        /// Waits up to 3 s, a poll's reply and then some, for the control to show the text.
+        /// </summary>
+        public bool Shows(string name, string text)
+        {
+            return Until(() => Text(name) == text, 3000);
         }
 
         public static bool Until(Func<bool> condition, int milliseconds)
