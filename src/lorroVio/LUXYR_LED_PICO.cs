@@ -41,6 +41,13 @@ namespace lorroVio
         {
             InitializeComponent();
 
+            // Mono scales the form up to its own font but leaves the designed MaximumSize, and a
+            // window manager then cuts the window off; there the maximum follows the scaled size.
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                MaximumSize = Size;
+            }
+
             comboBox_comport.Items.Clear();
 
             label_sw_version.Text = software_version;

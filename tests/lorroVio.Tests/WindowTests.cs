@@ -7,7 +7,7 @@ namespace lorroVio.Tests
     public class WindowTests
     {
         [Fact]
-        public void Start_ShowsVersionConnectRedAndDisabledGroups()
+        public void Start_ShowsVersionConnectRedDisabledGroupsAndWholeWindow()
         {
             using (Window window = new Window())
             {
@@ -16,6 +16,8 @@ namespace lorroVio.Tests
                 Assert.Equal(Color.Red, window.Read(() => window.Get<Panel>("panel_connection").BackColor));
                 Assert.False(window.Read(() => window.Get<GroupBox>("groupBox_control").Enabled));
                 Assert.False(window.Read(() => window.Get<GroupBox>("groupBox_monitor").Enabled));
+                // A window manager cuts the window to its MaximumSize.
+                Assert.Equal(window.Read(() => window.Form.Size), window.Read(() => window.Form.MaximumSize));
             }
         }
     }
