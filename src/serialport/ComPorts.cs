@@ -74,22 +74,32 @@ namespace serialport
                         bool portOpenStatus = openComPort(comPortsList[portsCounter], baudRates.ElementAt(baudRateCounter), param.parity, param.dataBits, param.stopBits, param.timeOuts);
                         if (portOpenStatus)
                         {
-                            sp.WriteLine(param.sendIdentCommand);
-                            // Gives the device time to reply before BytesToRead is checked.
-                            Thread.Sleep(100);
-                            if (sp.BytesToRead > 0)
+                            try
                             {
-                                // WriteLine and ReadLine use "\n" by default, so a CR LF reply
-                                // keeps a trailing "\r" that must be stripped before comparing.
-                                string answer = sp.ReadLine().Replace("\r", "");
-                                if (answer == param.recIdentCommand)
+                                sp.WriteLine(param.sendIdentCommand);
+                                // Gives the device time to reply before BytesToRead is checked.
+                                Thread.Sleep(100);
+                                if (sp.BytesToRead > 0)
                                 {
-                                    identFlag = true;
-                                    foundPort = comPortsList[portsCounter];
-                                    foundBaudRate = baudRates.ElementAt(baudRateCounter);
-                                    // Leaves the port open; the outer loop ends through identFlag.
-                                    break;
+                                    // WriteLine and ReadLine use "\n" by default, so a CR LF reply
+                                    // keeps a trailing "\r" that must be stripped before comparing.
+                                    string answer = sp.ReadLine().Replace("\r", "");
+                                    if (answer == param.recIdentCommand)
+                                    {
+                                        identFlag = true;
+                                        foundPort = comPortsList[portsCounter];
+                                        foundBaudRate = baudRates.ElementAt(baudRateCounter);
+                                        // Leaves the port open; the outer loop ends through
+                                        // identFlag.
+                                        break;
+                                    }
                                 }
+                            }
+                            catch (Exception)
+                            {
+                                // A failed write or a reply with no line end, as a wrong baud rate
+                                // gives, counts as no answer: the port is closed and the search
+                                // goes on.
                             }
                             // Closed before the next rate is tried, since the same port cannot be
                             // opened twice.

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 using serialport;
@@ -95,6 +96,9 @@ namespace lorroVio.Tests
             using (StandIn device = StandIn.Device())
             {
                 Assert.Equal((true, StandIn.Link, 9600), Search(StandIn.SilentLink, StandIn.Link));
+                // The silent port was closed at every rate, the first too, whose garbled answer timed out.
+                Process find = Process.Start(new ProcessStartInfo("sh", "-c \"find /proc/$PPID/fd -lname $(readlink -f " + StandIn.SilentLink + ")\"") { UseShellExecute = false, RedirectStandardOutput = true });
+                Assert.Equal("", find.StandardOutput.ReadToEnd());
             }
         }
     }

@@ -20,7 +20,7 @@ namespace lorroVio.Tests
         private readonly Process socat;
         private readonly List<string> log = new List<string>();
 
-        private StandIn(string link, string peer)
+        public StandIn(string link, string peer)
         {
             socat = new Process();
             socat.StartInfo = new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + link + " \"" + peer + "\"");
@@ -44,11 +44,12 @@ namespace lorroVio.Tests
         }
 
         /// <summary>
-        /// A port where nothing answers, on SilentLink.
+        /// A port where nothing answers, on SilentLink, but for the first line it gets: that one
+        /// is answered with bytes and no line end, as a device at another baud rate does.
         /// </summary>
         public static StandIn Silent()
         {
-            return new StandIn(SilentLink, "EXEC:sleep 600");
+            return new StandIn(SilentLink, "SYSTEM:read line; printf garbled; sleep 600");
         }
 
         /// <summary>
