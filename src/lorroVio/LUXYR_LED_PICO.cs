@@ -165,7 +165,17 @@ namespace lorroVio
             }
             catch { }
 
-            decodeSerialPortData();
+            try
+            {
+                decodeSerialPortData();
+            }
+            catch (Exception)
+            {
+                // A reply that fails to parse, or a window that is already closing, must not end
+                // the thread that reads the port. The line that failed is dropped, and the ones
+                // behind it are decoded with the next data.
+                commands.RemoveAt(0);
+            }
         }
 
         /// <summary>

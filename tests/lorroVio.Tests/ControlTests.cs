@@ -33,6 +33,26 @@ namespace lorroVio.Tests
         }
 
         [Fact]
+        public void Monitor_ReplyThatFailsToParseIsDropped_LaterRepliesStillDecoded()
+        {
+            // A device whose brightness is no whole number, and whose serial number counts the
+            // queries for it.
+            string peer = Path.Combine(Path.GetTempPath(), "lorroVio-unparsable.sh");
+            File.WriteAllText(peer, "n=0\nwhile read line; do\n  case $line in\n"
+                + "    'GET MODEL') printf 'A LUXYR-LED PICO\\r\\n';;\n"
+                + "    'GET GARLALIX SERNUM') n=$((n+1)); printf 'A GARLALIX SERIAL NUMBER IS %s\\r\\n' $n;;\n"
+                + "    'GET GARLALIX BRIGHTNESS') printf 'A GARLALIX BRIGHTNESS IS AT 4.5\\r\\n';;\n"
+                + "  esac\ndone\n");
+            using (StandIn device = new StandIn(StandIn.Link, "EXEC:sh " + peer))
+            using (Window window = StandIn.Connect(device))
+            {
+                // Checked before the watchdog's first look, 3 s after CONNECT.
+                Assert.True(Window.Until(() => window.Text("label_sernum") == "4", 2000));
+                Assert.False(Window.Until(() => window.Text("button_connect_disconnect") != "DISCONNECT", 4000));
+            }
+        }
+
+        [Fact]
         public void LightOutput_SendsOppositeOfLastReportedState()
         {
             using (StandIn device = StandIn.Device())
