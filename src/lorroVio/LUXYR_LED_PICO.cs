@@ -332,6 +332,9 @@ namespace lorroVio
                             panel_modes.Enabled = true;
                             numericUpDown_pulselength.Enabled = true;
                             numericUpDown_delaylength.Enabled = true;
+                            // STANDARD hides the two length boxes, so FULL shows them again.
+                            numericUpDown_pulselength.Visible = true;
+                            numericUpDown_delaylength.Visible = true;
                         }
                         else if (cmd == "STANDARD")
                         {
